@@ -1,6 +1,34 @@
 using System;
 namespace CraftLib{
 	
+	public enum DamageType{
+		Melee,
+		Projectile,
+		Explosion
+	}
+
+	public enum DevicePerformance{
+		Low,
+		Medium,
+		High
+	}
+
+	public enum Direction{
+		Up,
+		Down,
+		Left,
+		Right,
+		Forward,
+		Back
+	}
+
+	public enum EnchantmentType{
+		Protection,
+		Sharpness,
+		Power,
+		Efficiency
+	}
+
 	/// <summary>
 	/// Each number is the item's stored identity. A serialized enum carries its underlying short,
 	/// so renumbering or reusing a value changes what saved or sent data means. Gaps are unassigned

@@ -1,0 +1,6 @@
+using System;
+namespace CraftLib.EneterNetworking{
+	[Serializable]
+	public class EneterConnection{
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+namespace CraftLib{
+	[Serializable]
+	public struct PlayerData{
+	}
+
+	[Serializable]
+	public struct WorldData{
+	}
+}
